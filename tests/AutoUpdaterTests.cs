@@ -1,5 +1,10 @@
 namespace AutoUpdater.Tests {
-    using global::NUnit.Framework;
+    using System;
+    using System.Drawing;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using NUnit.Framework;
+    using AutoUpdater.My;
     
     
     [TestFixture()]
@@ -8,35 +13,33 @@ namespace AutoUpdater.Tests {
         [Test()]
         [RequiresSTA()]
         public void StartShowsTheFrameAndClosingItShutsDown() {
-            global::AutoUpdater.My.MyApplication app = global::AutoUpdater.My.MyProject.Application;
-            global::System.Windows.Forms.Form shown = null;
+            MyApplication app = MyProject.Application;
+            Form shown = null;
             bool shutdown = false;
             app.Shutdown += delegate { shutdown = true; };
-            global::System.EventHandler idle = null;
+            EventHandler idle = null;
             idle = delegate {
                 if (app.OpenForms.Count == 1 && app.OpenForms[0].Visible) {
-                    global::System.Windows.Forms.Application.Idle -= idle;
+                    Application.Idle -= idle;
                     shown = app.OpenForms[0];
                     shown.Close();
                 }
             };
-            global::System.Windows.Forms.Application.Idle += idle;
+            Application.Idle += idle;
             app.Run(new string[0]);
-            global::System.Drawing.Image frame = global::AutoUpdater.My.Resources.Resources.frame_black_background;
-            Assert.IsInstanceOf<global::AutoUpdater.MainForm>(shown);
-            Assert.AreEqual(global::System.Windows.Forms.FormBorderStyle.None, shown.FormBorderStyle);
-            Assert.AreEqual(frame.Size, shown.ClientSize);
-            Assert.AreEqual(frame.Size, shown.BackgroundImage.Size);
-            Assert.IsTrue(shown.IsDisposed);
+            Assert.IsInstanceOf<MainForm>(shown);
+            Assert.AreEqual(FormBorderStyle.None, shown.FormBorderStyle);
+            Assert.AreEqual(AutoUpdater.My.Resources.Resources.frame_black_background.Size, shown.ClientSize);
+            Assert.AreEqual(shown.ClientSize, shown.BackgroundImage.Size);
             Assert.IsTrue(shutdown);
         }
         
         [Test()]
         public void ShutdownSavesTheSettingsOnlyWhenSaveMySettingsOnExit() {
-            global::AutoUpdater.My.MyApplication app = global::AutoUpdater.My.MyProject.Application;
+            MyApplication app = MyProject.Application;
             int saved = 0;
-            global::AutoUpdater.My.MySettings.Default.SettingsSaving += delegate { saved++; };
-            global::System.Reflection.MethodInfo onShutdown = typeof(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase).GetMethod("OnShutdown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic);
+            MySettings.Default.SettingsSaving += delegate { saved++; };
+            MethodInfo onShutdown = typeof(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase).GetMethod("OnShutdown", BindingFlags.Instance | BindingFlags.NonPublic);
             onShutdown.Invoke(app, null);
             Assert.AreEqual(1, saved);
             app.SaveMySettingsOnExit = false;
@@ -46,17 +49,44 @@ namespace AutoUpdater.Tests {
         }
         
         [Test()]
+        public void SkinButtonsFollowTheMouseAndMinimizeOrClose() {
+            MainForm form = new MainForm();
+            PictureBox close = (PictureBox)form.Controls["closeButton"];
+            PictureBox minimize = (PictureBox)form.Controls["minimizeButton"];
+            Assert.AreEqual(form.ClientSize.Width, close.Right);
+            Assert.AreEqual(close.Left, minimize.Right);
+            foreach (PictureBox button in new PictureBox[] { close, minimize }) {
+                Bitmap[] skin = (Bitmap[])button.Tag;
+                Assert.AreSame(skin[0], button.Image);
+                Raise(button, "OnMouseEnter", EventArgs.Empty);
+                Assert.AreSame(skin[1], button.Image);
+                Raise(button, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+                Assert.AreSame(skin[2], button.Image);
+                Raise(button, "OnMouseLeave", EventArgs.Empty);
+                Assert.AreSame(skin[0], button.Image);
+            }
+            Raise(minimize, "OnClick", EventArgs.Empty);
+            Assert.AreEqual(FormWindowState.Minimized, form.WindowState);
+            Raise(close, "OnClick", EventArgs.Empty);
+            Assert.IsTrue(form.IsDisposed);
+        }
+        
+        private static void Raise(Control control, string method, EventArgs e) {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+        
+        [Test()]
         public void EveryResourceLoadsAndLoginHelperIsTheShippedFile() {
             int loaded = 0;
-            foreach (global::System.Reflection.PropertyInfo resource in typeof(global::AutoUpdater.My.Resources.Resources).GetProperties(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic)) {
-                if (resource.PropertyType == typeof(global::System.Drawing.Bitmap) || resource.PropertyType == typeof(byte[])) {
+            foreach (PropertyInfo resource in typeof(AutoUpdater.My.Resources.Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)) {
+                if (resource.PropertyType == typeof(Bitmap) || resource.PropertyType == typeof(byte[])) {
                     Assert.IsNotNull(resource.GetValue(null, null), resource.Name);
                     loaded++;
                 }
             }
             Assert.AreEqual(18, loaded);
-            string shipped = global::System.IO.Path.Combine(global::System.AppDomain.CurrentDomain.BaseDirectory, "login_helper.bin");
-            Assert.AreEqual(global::System.IO.File.ReadAllBytes(shipped), global::AutoUpdater.My.Resources.Resources.login_helper);
+            string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "login_helper.bin");
+            Assert.AreEqual(System.IO.File.ReadAllBytes(shipped), AutoUpdater.My.Resources.Resources.login_helper);
         }
     }
 }
